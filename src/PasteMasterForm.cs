@@ -24,7 +24,7 @@ namespace PasteMaster
         private PasteSet pasteSet
         { // Set and get all the attributes of a paste set in one go
             // Setting the tab-name box raises its TextChanged handler, which marks the form
-            // changed and renames the selected tab to the first panel's title. That is why Changed
+            // changed and renames the selected tab to its own title. That is why Changed
             // is reset at the very end of this setter.
             set
             { /// From paste set to this form
@@ -55,7 +55,7 @@ namespace PasteMaster
                     tabIndex++;
                 }
                 // Set tab name in toolstrip
-                toolStripTabNameTextBox.Text = value.PasteItems[0].Title;
+                toolStripTabNameTextBox.Text = value.PasteItems[pasteTabControl.SelectedIndex].Title;
                 // Set check bid
                 tabTitleInsertCheckBox.Checked = value.Tab;
                 // Save for when required
