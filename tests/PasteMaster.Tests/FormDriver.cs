@@ -51,15 +51,15 @@ namespace PasteMaster.Tests
 
         public void Click(string button)
         {
-            object item = Form.GetType().GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            object item = Get<object>(button);
             if (item is ToolStripItem) ((ToolStripItem)item).PerformClick(); else ((Button)item).PerformClick();
         }
 
         /// <summary>
         /// Answers the next file dialog the form opens: with a file name it types that name and
-        /// accepts, with null it accepts the proposed name, and with cancel it cancels.
+        /// accepts, and with null it accepts the proposed name.
         /// </summary>
-        public static void AnswerDialog(string fileName, bool cancel = false)
+        public static void AnswerDialog(string fileName)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
@@ -68,7 +68,6 @@ namespace PasteMaster.Tests
                 {
                     if (!open.Modal) continue;
                     timer.Stop();
-                    if (cancel) { open.CancelButton.PerformClick(); return; }
                     if (fileName != null)
                     {
                         foreach (Control c in open.Controls)
