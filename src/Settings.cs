@@ -279,7 +279,7 @@ namespace PasteMaster
         {
             // Creates or overwrites the named file and closes it after writing the single
             // pastePanel root.
-            XmlTextWriter writer = new XmlTextWriter(filename, Encoding.ASCII);
+            XmlTextWriter writer = new XmlTextWriter(filename, Encoding.UTF8);
             writer.Formatting = System.Xml.Formatting.Indented;
             writer.WriteStartDocument();
             SaveXml(writer);
@@ -517,7 +517,7 @@ namespace PasteMaster
 
         public void SaveXml(string filename)
         {
-            XmlTextWriter writer = new XmlTextWriter(filename, Encoding.ASCII);
+            XmlTextWriter writer = new XmlTextWriter(filename, Encoding.UTF8);
             writer.Formatting = System.Xml.Formatting.Indented;
             writer.WriteStartDocument();
             SaveXml(writer);

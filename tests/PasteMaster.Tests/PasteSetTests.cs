@@ -8,9 +8,9 @@ namespace PasteMaster.Tests
         [Fact]
         public void ASavedSetLoadsBackWithTitleTabsFlagTabTitlesTextsAndMarks()
         {
-            PasteSet set = new PasteSet("Term 2 <essays> & \"notes\"", 6, 12);
+            PasteSet set = new PasteSet("Term 2 <essays> & \"notes\" — élève", 6, 12);
             set.Tab = true;
-            set.PasteItems[4].Title = "Style";
+            set.PasteItems[4].Title = "Style ‘é’";
             set.PasteItems[4].PasteItems[2].PasteText = "Line one\r\nline two";
             set.PasteItems[4].PasteItems[2].MarkAwarded = 5;
             string file = Path.GetTempFileName();
@@ -21,10 +21,12 @@ namespace PasteMaster.Tests
             Assert.True(loaded.Tab);
             Assert.Equal(6, loaded.PasteItems.Count);
             Assert.Equal(12, loaded.PasteItems[5].PasteItems.Count);
-            Assert.Equal("Style", loaded.PasteItems[4].Title);
+            Assert.Equal("Style ‘é’", loaded.PasteItems[4].Title);
             Assert.Equal("Line one\r\nline two", loaded.PasteItems[4].PasteItems[2].PasteText);
             Assert.Equal(5, loaded.PasteItems[4].PasteItems[2].MarkAwarded);
             Assert.Equal(0, loaded.PasteItems[0].PasteItems[0].MarkAwarded);
+            set.PasteItems[4].SaveXml(file);
+            Assert.Equal("Style ‘é’", PastePanel.LoadXml(file).Title);
         }
 
         [Theory]
