@@ -311,12 +311,18 @@ namespace PasteMaster
         public static PastePanel LoadXml(string filename)
         {
             XmlTextReaderPlus reader = new XmlTextReaderPlus(filename);
-            // Moves past the XML declaration onto the root element, which LoadXml expects to be
-            // the current node.
-            reader.SkipToElement();
-            PastePanel panel = LoadXml(reader);
-            reader.Close();
-            return panel;
+            try
+            {
+                // Moves past the XML declaration onto the root element, which LoadXml expects to
+                // be the current node.
+                reader.SkipToElement();
+                PastePanel panel = LoadXml(reader);
+                return panel;
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
 
         /// <summary>
@@ -553,10 +559,16 @@ namespace PasteMaster
         public static PasteSet LoadXml(string filename)
         {
             XmlTextReaderPlus reader = new XmlTextReaderPlus(filename);
-            reader.SkipToElement();
-            PasteSet set = LoadXml(reader);
-            reader.Close();
-            return set;
+            try
+            {
+                reader.SkipToElement();
+                PasteSet set = LoadXml(reader);
+                return set;
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
 
         /// <summary>
