@@ -34,6 +34,8 @@ namespace PasteMaster
             else
             {
                 markTextBox.Text = "0";
+                // The text change above parsed the zero as a mark, but zero here means no mark.
+                MarkPresent = false;
             }
         }
 

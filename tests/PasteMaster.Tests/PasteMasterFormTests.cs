@@ -26,6 +26,7 @@ namespace PasteMaster.Tests
                 }
                 Assert.Equal("Empty", d.Get<ToolStripTextBox>("toolStripTitleTextBox").Text);
                 Assert.Equal("0", d.Total);
+                Assert.False(d.Box(0, 0).MarkPresent);
             }
         }
 
