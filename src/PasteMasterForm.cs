@@ -104,9 +104,15 @@ namespace PasteMaster
             // skipped.
             if (pasting) return; // Semaphore check
             pasting = true;
-            // Passing true keeps the text on the clipboard after the application exits.
-            Clipboard.SetDataObject((object)(outputTextBox.Text), true);
-            pasting = false;
+            try
+            {
+                // Passing true keeps the text on the clipboard after the application exits.
+                Clipboard.SetDataObject((object)(outputTextBox.Text), true);
+            }
+            finally
+            {
+                pasting = false;
+            }
         }
 
         private int totalScoreValue;
