@@ -78,10 +78,12 @@ public partial class TutorialOverlay : Window
         {
             try
             {
-                var p    = step.Target.PointToScreen(new Point(0, 0));
+                // PointToScreen gives device pixels; PointFromScreen turns them into this
+                // window's own units, whatever the display scaling.
+                var p    = PointFromScreen(step.Target.PointToScreen(new Point(0, 0)));
                 var size = step.Target.RenderSize;
                 if (size.Width > 0 && size.Height > 0)
-                    targetRect = new Rect(p.X - Left, p.Y - Top, size.Width, size.Height);
+                    targetRect = new Rect(p.X, p.Y, size.Width, size.Height);
             }
             catch { targetRect = Rect.Empty; }
         }
