@@ -60,7 +60,7 @@ namespace PasteMaster
             this.pasteBox34 = new PasteMaster.PasteBox();
             this.pasteBox35 = new PasteMaster.PasteBox();
             this.pasteBox36 = new PasteMaster.PasteBox();
-            this.P4 = new System.Windows.Forms.TabPage();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
             this.pasteBox37 = new PasteMaster.PasteBox();
             this.pasteBox38 = new PasteMaster.PasteBox();
             this.pasteBox39 = new PasteMaster.PasteBox();
@@ -116,7 +116,7 @@ namespace PasteMaster
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
-            this.P4.SuspendLayout();
+            this.tabPage4.SuspendLayout();
             this.tabPage5.SuspendLayout();
             this.tabPage6.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -151,7 +151,7 @@ namespace PasteMaster
             this.pasteTabControl.Controls.Add(this.tabPage1);
             this.pasteTabControl.Controls.Add(this.tabPage2);
             this.pasteTabControl.Controls.Add(this.tabPage3);
-            this.pasteTabControl.Controls.Add(this.P4);
+            this.pasteTabControl.Controls.Add(this.tabPage4);
             this.pasteTabControl.Controls.Add(this.tabPage5);
             this.pasteTabControl.Controls.Add(this.tabPage6);
             this.pasteTabControl.Location = new System.Drawing.Point(5, 27);
@@ -515,27 +515,27 @@ namespace PasteMaster
             this.pasteBox36.Size = new System.Drawing.Size(312, 46);
             this.pasteBox36.TabIndex = 32;
             // 
-            // P4
+            // tabPage4
             // 
-            this.P4.BackColor = System.Drawing.Color.PaleGreen;
-            this.P4.Controls.Add(this.pasteBox37);
-            this.P4.Controls.Add(this.pasteBox38);
-            this.P4.Controls.Add(this.pasteBox39);
-            this.P4.Controls.Add(this.pasteBox40);
-            this.P4.Controls.Add(this.pasteBox41);
-            this.P4.Controls.Add(this.pasteBox42);
-            this.P4.Controls.Add(this.pasteBox43);
-            this.P4.Controls.Add(this.pasteBox44);
-            this.P4.Controls.Add(this.pasteBox45);
-            this.P4.Controls.Add(this.pasteBox46);
-            this.P4.Controls.Add(this.pasteBox47);
-            this.P4.Controls.Add(this.pasteBox48);
-            this.P4.Location = new System.Drawing.Point(4, 22);
-            this.P4.Name = "P4";
-            this.P4.Padding = new System.Windows.Forms.Padding(3);
-            this.P4.Size = new System.Drawing.Size(356, 456);
-            this.P4.TabIndex = 3;
-            this.P4.Text = "P4";
+            this.tabPage4.BackColor = System.Drawing.Color.PaleGreen;
+            this.tabPage4.Controls.Add(this.pasteBox37);
+            this.tabPage4.Controls.Add(this.pasteBox38);
+            this.tabPage4.Controls.Add(this.pasteBox39);
+            this.tabPage4.Controls.Add(this.pasteBox40);
+            this.tabPage4.Controls.Add(this.pasteBox41);
+            this.tabPage4.Controls.Add(this.pasteBox42);
+            this.tabPage4.Controls.Add(this.pasteBox43);
+            this.tabPage4.Controls.Add(this.pasteBox44);
+            this.tabPage4.Controls.Add(this.pasteBox45);
+            this.tabPage4.Controls.Add(this.pasteBox46);
+            this.tabPage4.Controls.Add(this.pasteBox47);
+            this.tabPage4.Controls.Add(this.pasteBox48);
+            this.tabPage4.Location = new System.Drawing.Point(4, 22);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage4.Size = new System.Drawing.Size(356, 456);
+            this.tabPage4.TabIndex = 3;
+            this.tabPage4.Text = "P4";
             // 
             // pasteBox37
             // 
@@ -1013,7 +1013,7 @@ namespace PasteMaster
             this.tabPage1.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.tabPage3.ResumeLayout(false);
-            this.P4.ResumeLayout(false);
+            this.tabPage4.ResumeLayout(false);
             this.tabPage5.ResumeLayout(false);
             this.tabPage6.ResumeLayout(false);
             this.toolStrip1.ResumeLayout(false);
@@ -1055,7 +1055,7 @@ namespace PasteMaster
         private PasteBox pasteBox34;
         private PasteBox pasteBox35;
         private PasteBox pasteBox36;
-        private System.Windows.Forms.TabPage P4;
+        private System.Windows.Forms.TabPage tabPage4;
         private PasteBox pasteBox37;
         private PasteBox pasteBox38;
         private PasteBox pasteBox39;
