@@ -107,7 +107,7 @@ namespace PasteMaster
             this.toolStripSaveButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripNewButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripTabNameTextBox = new System.Windows.Forms.ToolStripTextBox();
-            this.toolStripTagLabel = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripTabLabel = new System.Windows.Forms.ToolStripLabel();
             this.pasteSaveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.pasteOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.newlineButton = new System.Windows.Forms.Button();
@@ -887,7 +887,7 @@ namespace PasteMaster
             this.toolStripSaveButton,
             this.toolStripNewButton,
             this.toolStripTabNameTextBox,
-            this.toolStripTagLabel});
+            this.toolStripTabLabel});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(384, 25);
@@ -951,12 +951,12 @@ namespace PasteMaster
             this.toolStripTabNameTextBox.ToolTipText = "The title of the selected tab";
             this.toolStripTabNameTextBox.TextChanged += new System.EventHandler(this.toolStripTabNameTextBox_TextChanged);
             // 
-            // toolStripTagLabel
+            // toolStripTabLabel
             // 
-            this.toolStripTagLabel.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripTagLabel.Name = "toolStripTagLabel";
-            this.toolStripTagLabel.Size = new System.Drawing.Size(27, 22);
-            this.toolStripTagLabel.Text = "Tab";
+            this.toolStripTabLabel.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripTabLabel.Name = "toolStripTabLabel";
+            this.toolStripTabLabel.Size = new System.Drawing.Size(27, 22);
+            this.toolStripTabLabel.Text = "Tab";
             // 
             // pasteSaveFileDialog
             // 
@@ -1116,7 +1116,7 @@ namespace PasteMaster
         private System.Windows.Forms.ToolStripButton toolStripNewButton;
         private System.Windows.Forms.OpenFileDialog pasteOpenFileDialog;
         private System.Windows.Forms.ToolStripLabel toolStripTitleLabel;
-        private System.Windows.Forms.ToolStripLabel toolStripTagLabel;
+        private System.Windows.Forms.ToolStripLabel toolStripTabLabel;
         private System.Windows.Forms.Button newlineButton;
         private System.Windows.Forms.CheckBox tabTitleInsertCheckBox;
     }
