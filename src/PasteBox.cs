@@ -20,15 +20,15 @@ namespace PasteMaster
             
         }
 
-        public void SetUp (PasteMasterForm inParent, string initialText, int inititialScore)
+        public void SetUp (PasteMasterForm inParent, string initialText, int initialScore)
         {
             // Set parent before the text boxes, because changing their text raises TextChanged,
             // which sets parent.Changed.
             parent = inParent;
             pasteTextBox.Text = initialText;
-            if (inititialScore != 0)
+            if (initialScore != 0)
             {
-                markTextBox.Text = inititialScore.ToString();
+                markTextBox.Text = initialScore.ToString();
                 MarkPresent = true;
             }
             else
