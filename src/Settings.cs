@@ -456,7 +456,7 @@ namespace PasteMaster
             writer.WriteEndElement();
         }
 
-        private void readtabFromXML(XmlTextReaderPlus reader)
+        private void readTabFromXML(XmlTextReaderPlus reader)
         {
             string setClear = reader.ReadStringCDATAProperty("tab");
             // Only the exact text "set" gives true. Anything else, including an empty string,
@@ -603,7 +603,7 @@ namespace PasteMaster
                     reader.SkipToElement();
                     set.readTitleFromXML(reader);
                     reader.SkipToElement();
-                    set.readtabFromXML(reader);
+                    set.readTabFromXML(reader);
                     reader.SkipToElement();
                     set.loadPasteItemsFromXML(reader);
                     break;
