@@ -107,7 +107,7 @@ namespace PasteMaster
             try
             {
                 // Passing true keeps the text on the clipboard after the application exits.
-                Clipboard.SetDataObject((object)(outputTextBox.Text), true);
+                Clipboard.SetDataObject(outputTextBox.Text, true);
             }
             finally
             {
