@@ -316,8 +316,7 @@ namespace PasteMaster
                 // Moves past the XML declaration onto the root element, which LoadXml expects to
                 // be the current node.
                 reader.SkipToElement();
-                PastePanel panel = LoadXml(reader);
-                return panel;
+                return LoadXml(reader);
             }
             finally
             {
@@ -562,8 +561,7 @@ namespace PasteMaster
             try
             {
                 reader.SkipToElement();
-                PasteSet set = LoadXml(reader);
-                return set;
+                return LoadXml(reader);
             }
             finally
             {
